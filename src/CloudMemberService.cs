@@ -272,7 +272,7 @@ namespace JalviNo.eShop.CloudVIpService
                     branchNo = vip.branch_no,
                     cardNo = vip.card_id,
                     levelNo = vip.card_type,
-                    memberFee = Tools.Amount2Decimal(vip.vip_tax),
+                    memberFee = CloudMemberService.Amount2Decimal(vip.vip_tax),
                     memberMobile = string.IsNullOrEmpty(vip.mobile) ? null : vip.mobile,
                     memberName = vip.vip_name,
                     memberSex = vip.vip_sex == "0" ? 1 : 2,
@@ -282,7 +282,7 @@ namespace JalviNo.eShop.CloudVIpService
                     operateDate = SIString.TryLong(Tools.GetTimeStamp(vip.oper_date)),
                     recommendId = vip.referrer_id,
                     startDate = SIString.TryLong(Tools.GetTimeStamp(SIString.TryDateTime(vip.vip_start_date, vip.oper_date) < SIString.TryDateTime(vip.sav_start_date, vip.oper_date) ? vip.vip_start_date : vip.sav_start_date)),
-                    status = Tools.VipStatus2Map(vip.card_status),
+                    status = Convert.ToInt32(CloudMemberService.VipStatus2Map(vip.card_status)),
                     endDate = SIString.TryLong(Tools.GetTimeStamp(SIString.TryDateTime(vip.vip_end_date, new DateTime(2050, 12, 31)) > SIString.TryDateTime(vip.sav_end_date, new DateTime(2050, 12, 31)) ? vip.vip_end_date : vip.sav_end_date)),
                     certNo = vip.social_id,
                     parentCardNo = vip.father_card,
@@ -633,11 +633,29 @@ namespace JalviNo.eShop.CloudVIpService
 
 
         /// <summary>
-        /// Local status codes are mapped: "1"→"0", "2"→"2", "3"→"4", "4"→"5", "5"→"3". Any other
-        /// value, null included, gives "5". toOnline does not change the result.
+        /// With toOnline, local status codes are mapped to the cloud's: "1"→"0", "2"→"2", "3"→"4",
+        /// "4"→"5", "5"→"3". Any other value, null included, gives "5". Without it a cloud code is
+        /// mapped back: "0"→"1", "2"→"2", "4"→"3", "5"→"4", "3"→"5", and any other value gives "4".
         /// </summary>
         public static string VipStatus2Map(string status, bool toOnline = true)
         {
+            if (!toOnline)
+            {
+                switch (status)
+                {
+                    case "0":
+                        return "1";
+                    case "2":
+                        return "2";
+                    case "4":
+                        return "3";
+                    case "5":
+                        return "4";
+                    case "3":
+                        return "5";
+                }
+                return "4";
+            }
             string value = "0";
             switch (status)
             {

@@ -41,7 +41,7 @@ namespace JalviNo.eShop.CloudVIpService
             configDTO.MerchantKey = SIString.DESDecrypt(xPassword.Value);
             configDTO.SecretOffset = SIString.DESDecrypt(xSecretOffset.Value);
             configDTO.MerchantId = SIString.DESDecrypt(xUserId.Value);
-            configDTO.OnlineUrl = CloudMemberService.GetUrl("", JalviNo.eShop.Pos.ApiServiceClient.DomainUrl.CloudUri);
+            configDTO.OnlineUrl = CloudMemberService.GetUrl("", DomainUrl.CloudUri);
             return configDTO;
         }
     }

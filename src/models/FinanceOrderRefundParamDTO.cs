@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using JalviNo.eShop.Pos.ApiServiceClient.@base.dto;
-using JalviNo.eShop.Pos.ApiServiceClient.@base;
 
 namespace JalviNo.eShop.CloudVIpService.models
 {

@@ -1,4 +1,3 @@
-using JalviNo.eShop.Pos.ApiServiceClient.Model;
 
 namespace JalviNo.eShop.CloudVIpService.models
 {

@@ -1,4 +1,3 @@
-using JalviNo.eShop.Pos.ApiServiceClient.@base.dto;
 using Newtonsoft.Json;
 namespace JalviNo.eShop.CloudVIpService.models
 {

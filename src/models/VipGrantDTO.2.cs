@@ -6,7 +6,7 @@ namespace JalviNo.eShop.CloudVIpService.models
     /// Member payment authorization record. Nullable fields may be absent; a caller must check
     /// HasValue before reading them.
     /// </summary>
-    public class VipGrantDTO
+    public partial class VipGrantDTO
     {
         /// <summary>
         /// 会员授权状态1保存，2已签收，3授权确认，4拒绝确认

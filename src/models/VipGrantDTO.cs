@@ -881,7 +881,7 @@ namespace JalviNo.eShop.CloudVIpService.models
     /// The list properties have no initializer, so each is null until assigned and callers must
     /// check before iterating.
     /// </summary>
-    public class VipGrantDTO
+    public partial class VipGrantDTO
     {
         /// <summary>
         /// 会员管理区域总部

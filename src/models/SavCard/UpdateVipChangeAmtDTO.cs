@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using JalviNo.eShop.Pos.ApiServiceClient.@base;
-using JalviNo.eShop.Pos.ApiServiceClient.@base.dto;
 namespace JalviNo.eShop.CloudVIpService.models.SavCard
 {
 	/// <summary>

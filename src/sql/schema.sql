@@ -1,0 +1,50 @@
+-- 门店数据库: the tables CloudVIpBll and DBCommon read and write.
+
+CREATE TABLE t_rm_vip_info (
+    card_id varchar(20) NOT NULL PRIMARY KEY,
+    card_no varchar(32) NULL,
+    card_type char(2) NULL,
+    vip_name nvarchar(20) NULL,
+    vip_sex char(2) NULL,
+    mobile varchar(20) NULL,
+    vip_email varchar(30) NULL,
+    social_id varchar(18) NULL,
+    bth_flag varchar(10) NULL,
+    birthday datetime NULL,
+    vip_add varchar(40) NULL,
+    vip_tax decimal(16, 4) NULL,
+    vip_start_date datetime NULL,
+    vip_end_date datetime NULL,
+    sav_start_date datetime NULL,
+    sav_end_date datetime NULL,
+    use_num int NULL,
+    save_amt decimal(16, 4) NULL,
+    residual_amt varchar(40) NULL,
+    consum_amt decimal(16, 4) NULL,
+    consum_count int NULL,
+    card_status char(1) NULL,
+    branch_no varchar(8) NULL,
+    oper_date datetime NULL,
+    father_card varchar(20) NULL,
+    marriage varchar(20) NULL,
+    homeplace varchar(20) NULL,
+    reg_place varchar(20) NULL,
+    live_place nvarchar(50) NULL,
+    company varchar(40) NULL,
+    duty varchar(20) NULL,
+    degree varchar(20) NULL,
+    favor varchar(50) NULL,
+    memo varchar(255) NULL,
+    oper_id varchar(6) NULL,
+    modify_date datetime NULL,
+    openid varchar(60) NULL,
+    sale_id varchar(6) NULL
+);
+
+CREATE TABLE t_sys_system (
+    sys_var_id varchar(30) NOT NULL PRIMARY KEY,
+    sys_var_name varchar(100) NULL,
+    sys_var_value varchar(200) NULL,
+    is_changed varchar(2) NULL,
+    sys_var_desc varchar(100) NULL
+);
