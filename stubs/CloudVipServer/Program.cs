@@ -1,7 +1,7 @@
 // Stand-in for the cloud member service (云会员), which can't be had here: a small HTTP server on
 // 127.0.0.1 for one merchant. It decrypts each request (AES-CBC-PKCS7 with the merchant's key and
 // offset), does the work of each CloudConfig operation on the members it keeps, and saves them as
-// JSON to the file named on its command line after every change.
+// JSON to the file named on its command line after every request it decrypts.
 //
 //     mono CloudVipServer.exe PORT MERCHANT_ID KEY OFFSET MEMBERS_FILE
 //
@@ -93,10 +93,7 @@ namespace CloudVipServer
             {
                 return Reply(1006, "参数错误:" + ex.Message);
             }
-            if ((int)reply["returnCode"] == 1000)
-            {
-                File.WriteAllText(membersFile, members.ToString());
-            }
+            File.WriteAllText(membersFile, members.ToString());
             return reply;
         }
 
