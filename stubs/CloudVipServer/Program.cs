@@ -11,10 +11,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace CloudVipServer
@@ -37,25 +35,7 @@ namespace CloudVipServer
             {
                 members = JObject.Parse(File.ReadAllText(membersFile));
             }
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
-            listener.Start();
-            Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
-            while (true)
-            {
-                HttpListenerContext context = listener.GetContext();
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                {
-                    body = reader.ReadToEnd();
-                }
-                byte[] reply = Encoding.UTF8.GetBytes(Handle(context.Request.Url.AbsolutePath.Trim('/'), body).ToString(Formatting.None));
-                context.Response.KeepAlive = false;
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.ContentLength64 = reply.Length;
-                context.Response.OutputStream.Write(reply, 0, reply.Length);
-                context.Response.Close();
-            }
+            JsonListener.Serve(args[0], Handle);
         }
 
         private static JObject Reply(int returnCode, string message, JToken dataInfo = null)

@@ -12,11 +12,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using JalviNo.eShop.CloudVIpService;
 using JalviNo.eShop.CloudVIpService.bll;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace PosApiServer
@@ -31,33 +28,17 @@ namespace PosApiServer
             Global.ConnectionString = args[1];
             Global.DBUser = args[2];
             Global.DBPassword = args[3];
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + args[0] + "/");
-            listener.Start();
-            Console.WriteLine("listening on http://127.0.0.1:" + args[0] + "/");
-            while (true)
+            JsonListener.Serve(args[0], (path, body) =>
             {
-                HttpListenerContext context = listener.GetContext();
-                JObject reply;
                 try
                 {
-                    using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    {
-                        JObject request = JObject.Parse(reader.ReadToEnd());
-                        reply = new JObject { ["returnCode"] = 1000, ["message"] = "", ["dataInfo"] = Call(context.Request.Url.Segments.Last(), request) };
-                    }
+                    return new JObject { ["returnCode"] = 1000, ["message"] = "", ["dataInfo"] = Call(path.Substring(path.LastIndexOf('/') + 1), JObject.Parse(body)) };
                 }
                 catch (Exception ex)
                 {
-                    reply = new JObject { ["returnCode"] = 1001, ["message"] = ex.Message };
+                    return new JObject { ["returnCode"] = 1001, ["message"] = ex.Message };
                 }
-                byte[] body = Encoding.UTF8.GetBytes(reply.ToString(Formatting.None));
-                context.Response.KeepAlive = false;
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            }
+            });
         }
 
         private static JToken Call(string call, JObject request)
