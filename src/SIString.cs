@@ -38,6 +38,10 @@ namespace JalviNo.eShop.CloudVIpService
         public static DateTime TryDateTime(object obj, DateTime defaultValue)
         {
             DateTime value;
+            if (obj is DateTime)
+            {
+                return (DateTime)obj;
+            }
             return obj != null && DateTime.TryParse(obj.ToString(), out value) ? value : defaultValue;
         }
 
