@@ -134,6 +134,7 @@ namespace CloudVipServer
         {
             string[][] lists = { new[] { "cardNoList", "cardNo" }, new[] { "cardFaceNoList", "cardFaceNo" }, new[] { "branchNoList", "branchNo" }, new[] { "levelNoList", "levelNo" } };
             string[][] values = { new[] { "cardStatus", "status" }, new[] { "memberSex", "memberSex" }, new[] { "operateId", "operateId" }, new[] { "recommendId", "recommendId" }, new[] { "issuedId", "issuedId" } };
+            string[][] fields = { new[] { "levelNo", "levelNo" }, new[] { "cardStatus", "status" }, new[] { "branchNo", "branchNo" }, new[] { "expiredDate", "endDate" } };
             // cardNoFlag 3 picks every card; otherwise at least one condition must be set.
             if (filter == null || modify == null || (!lists.Concat(values).Any(name => filter[name[0]] != null) && (int?)filter["cardNoFlag"] != 3))
             {
@@ -144,7 +145,6 @@ namespace CloudVipServer
                 && values.All(name => filter[name[0]] == null || (string)filter[name[0]] == (string)m[name[1]])).ToList();
             foreach (JObject m in picked)
             {
-                string[][] fields = { new[] { "levelNo", "levelNo" }, new[] { "cardStatus", "status" }, new[] { "branchNo", "branchNo" }, new[] { "expiredDate", "endDate" } };
                 foreach (string[] field in fields.Where(f => modify[f[0]] != null))
                 {
                     m[field[1]] = modify[field[0]];
