@@ -70,7 +70,7 @@ namespace JalviNo.eShop.CloudVIpService
             }
             catch (Exception ex)
             {
-                Gfunc.WriteErrorLog(string.Format("云会员-批量新增会员卡失败:" + ex.Message + "\t" + debugBuilder.ToString()));
+                Gfunc.WriteErrorLog(string.Format("云会员-批量新增会员卡失败:{0}", ex.Message + "\t" + debugBuilder.ToString()));
                 return false;
             }
             return true;

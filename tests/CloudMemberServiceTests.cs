@@ -40,6 +40,12 @@ namespace JalviNo.eShop.CloudVIpService.Tests
             Assert.False(CloudMemberService.BatchCreateVipInfo(list, errData));
             Assert.Equal(new[] { "C100" }, errData.Keys);
             Assert.NotNull(cloud.Member("C101"));
+
+            // The reply lists C100 twice: the failure is logged and reported, not thrown.
+            errData.Clear();
+            list = new List<MemberDetailedInfoDTO> { new MemberDetailedInfoDTO { cardNo = "C100" }, new MemberDetailedInfoDTO { cardNo = "C100" } };
+            Assert.False(CloudMemberService.BatchCreateVipInfo(list, errData));
+            Assert.Equal(new[] { "C100" }, errData.Keys);
         }
 
         [Fact]
