@@ -116,6 +116,7 @@ namespace JalviNo.eShop.CloudVIpService.Tests
             };
             string errMsg = null;
             Assert.True(CloudMemberService.UpdateVipInfo1(StandIns.MerchantId, StandIns.Key, StandIns.Offset, vip, null, ref errMsg), errMsg);
+            Assert.Single(new HashSet<t_rm_vip_info> { vip, new t_rm_vip_info { card_id = "C140" } });
             Assert.Equal("张三", (string)cloud.Member("C140")["memberName"]);
             Assert.Equal(4, (int)cloud.Member("C140")["status"]);
             Assert.Equal(12.5m, (decimal)cloud.Member("C140")["memberFee"]);

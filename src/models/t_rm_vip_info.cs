@@ -709,6 +709,14 @@ namespace JalviNo.eShop.CloudVIpService.models
             return false;
         }
         /// <summary>
+        /// Taken from card_id alone, as Equals compares, so equal records hash alike in a HashSet,
+        /// a Dictionary or Distinct.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return card_id == null ? 0 : card_id.GetHashCode();
+        }
+        /// <summary>
         /// These accessors use expression bodies, which need a C# 7 compiler whatever the target
         /// framework.
         /// </summary>
