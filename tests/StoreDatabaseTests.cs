@@ -94,7 +94,8 @@ namespace JalviNo.eShop.CloudVIpService.Tests
             Assert.Equal("2", d2["card_status"]);
             Assert.Equal("wx-old", d2["openid"]);
             Assert.Null(Vip("D3"));
-            Assert.Equal("1700000000004", bll.GetSysValue("UptDt4vipinfo", ""));
+            // The marker stays before the member that failed, so the next sync downloads it again.
+            Assert.Equal("1700000000001", bll.GetSysValue("UptDt4vipinfo", ""));
             Assert.Contains("卡号[]会员资料下载异常#1", StandIns.ErrorLog());
         }
 
