@@ -122,8 +122,8 @@ namespace JalviNo.eShop.CloudVIpService
     public enum BranchCls
     {
         /// <summary>
-        /// The later members keep counting from 0 by themselves, so only add new members after
-        /// AllStoreNoAll.
+        /// All through AllBranchOrAll count up from 0 by themselves; the members after them have
+        /// fixed values, so a new member takes the next unused one (13).
         /// </summary>
         All = 0,
         AllBranch,
@@ -134,7 +134,7 @@ namespace JalviNo.eShop.CloudVIpService
         BranchOnly,
         DcOrJs,
         AllBranchOrAll,
-        AllBranchNoJm,
+        AllBranchNoJm = 12,
         AllBranchNoDY = 9,
         AllStoreNoJm = 10,
         AllStoreNoAll = 11
