@@ -742,7 +742,7 @@ namespace JalviNo.eShop.CloudVIpService
             try
             {
                 //开启进程
-                using (Process cmd = StartProcess(connectionString))
+                using (Process cmd = StartProcess(connectionString, useLog))
                 {
                     //定义输出流，用于输出结果
                     System.IO.StreamReader reader = cmd.StandardOutput;
@@ -761,7 +761,7 @@ namespace JalviNo.eShop.CloudVIpService
                     // Only the first output line is read. A reply containing "error" anywhere
                     // leaves the result as a single empty string. Otherwise the reply is split on
                     // '|' into one item per field. If the helper closes its output without a line,
-                    // ReadLine returns null and the exception is swallowed below.
+                    // ReadLine returns null and the exception is logged below.
                     if (!resultStr.Contains("error"))
                     {
                         result = resultStr.Split(new char[] { '|' });
@@ -772,17 +772,17 @@ namespace JalviNo.eShop.CloudVIpService
                     cmd.WaitForExit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Gfunc.WriteErrorLog("银联二维码解密异常:" + ex.Message);
             }
             return result;
         }
-        private static Process StartProcess(string connectionString)
+        private static Process StartProcess(string connectionString, bool useLog)
         {
             string fileName = string.Empty;
             // The helper must sit in the application base directory. cmd.Start throws if it is
-            // missing, and O2OApiService swallows that and returns its empty result.
+            // missing, and O2OApiService logs that and returns its empty result.
             fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jalvino.IsolateVipApi.exe");
             string useLogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uselog.config");
 
@@ -803,9 +803,9 @@ namespace JalviNo.eShop.CloudVIpService
             string encryptConStr = Convert.ToBase64String(byteOut);
             #endregion
 
-            // Logging in the helper is switched on only by the presence of uselog.config next to
-            // the executable. Its contents are never read.
-            string useLogArg = File.Exists(useLogPath) ? "1" : "0";
+            // Logging in the helper is switched on only when the caller allows it and uselog.config
+            // sits next to the executable. Its contents are never read.
+            string useLogArg = useLog && File.Exists(useLogPath) ? "1" : "0";
 
             string arguments = "{0} {1} {2} {3}";
 
