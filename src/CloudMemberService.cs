@@ -30,11 +30,11 @@ namespace JalviNo.eShop.CloudVIpService
             }
             // Convert.ToInt64 throws on a non-numeric MerchantId. That happens outside the try, so
             // the exception reaches the caller instead of returning false.
-            long merchatId = Convert.ToInt64(Global.MerchantId);
+            long merchantId = Convert.ToInt64(Global.MerchantId);
             var data = new
             {
                 memberList = list,
-                merchantId = merchatId
+                merchantId = merchantId
             };
             JObject jObject = JObject.FromObject(data);
             StringBuilder debugBuilder = new StringBuilder();
@@ -153,8 +153,7 @@ namespace JalviNo.eShop.CloudVIpService
                 // result.returnCode throw, which aborts the rest.
                 foreach (var item in memberList)
                 {
-                    vip = item;
-                    info = AuthenticationAES(vip, GetUrl(CloudConfig.VIP_UPDATE, DomainUrl.CloudUri), SIString.TryLong(merchantId), MerchantKey, SecretOffset, true);
+                    info = AuthenticationAES(item, GetUrl(CloudConfig.VIP_UPDATE, DomainUrl.CloudUri), SIString.TryLong(merchantId), MerchantKey, SecretOffset, true);
                     jsonSerializerSettings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
                     result = JsonConvert.DeserializeObject<ReVipInfoDTO>(info, jsonSerializerSettings);
                     if (result.returnCode != 1000)
@@ -222,7 +221,6 @@ namespace JalviNo.eShop.CloudVIpService
                 // merchantId is overwritten on the caller's object, so the DTO is changed after
                 // the call.
                 data.merchantId = SIString.TryLong(Global.MerchantId);
-                data.updatedBy = data.updatedBy;
                 // Null members are left out of the request, so only the fields the caller set are
                 // sent.
                 var jobject = JObject.FromObject(data, new JsonSerializer { NullValueHandling = NullValueHandling.Ignore });
@@ -780,10 +778,9 @@ namespace JalviNo.eShop.CloudVIpService
         }
         private static Process StartProcess(string connectionString, bool useLog)
         {
-            string fileName = string.Empty;
             // The helper must sit in the application base directory. cmd.Start throws if it is
             // missing, and O2OApiService logs that and returns its empty result.
-            fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jalvino.IsolateVipApi.exe");
+            string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jalvino.IsolateVipApi.exe");
             string useLogPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "uselog.config");
 
             #region Connection String
@@ -793,28 +790,26 @@ namespace JalviNo.eShop.CloudVIpService
             // Data Source becomes "srv,1433". Fewer than three items throws
             // IndexOutOfRangeException.
             var dataSource = conStrArr[0] + "," + (string.IsNullOrEmpty(conStrArr[1]) ? "1433" : conStrArr[1]);
-            var initialCatlog = conStrArr[2];
+            var initialCatalog = conStrArr[2];
             var conStr = "Persist Security Info=False;Data Source={0};database={1};User ID={2};Password={3};Packet Size=4096;Pooling=true;Max Pool Size=100;Min Pool Size=1";
-            string unEncryptStr = string.Format(conStr, dataSource, initialCatlog, Global.DBUser, Global.DBPassword);
-            byte[] byteOut = Encoding.UTF8.GetBytes(unEncryptStr);
+            string plainConStr = string.Format(conStr, dataSource, initialCatalog, Global.DBUser, Global.DBPassword);
+            byte[] byteOut = Encoding.UTF8.GetBytes(plainConStr);
             // The full connection string, including Global.DBUser and Global.DBPassword, is passed
             // to the helper only as Base64 of its UTF-8 bytes, as the fourth command-line
             // argument.
-            string encryptConStr = Convert.ToBase64String(byteOut);
+            string encodedConStr = Convert.ToBase64String(byteOut);
             #endregion
 
             // Logging in the helper is switched on only when the caller allows it and uselog.config
             // sits next to the executable. Its contents are never read.
             string useLogArg = useLog && File.Exists(useLogPath) ? "1" : "0";
 
-            string arguments = "{0} {1} {2} {3}";
-
             Process cmd = new Process();
             ProcessStartInfo si = new ProcessStartInfo();
             si.FileName = fileName;
             // The argument order is server, database, log flag, encoded string. The helper
             // receives them in this order, so any change here must match the helper.
-            si.Arguments = string.Format(arguments, dataSource, initialCatlog, useLogArg, encryptConStr);
+            si.Arguments = string.Format("{0} {1} {2} {3}", dataSource, initialCatalog, useLogArg, encodedConStr);
             cmd.StartInfo = si;
             // Both standard input and standard output are redirected so the caller can send one
             // request line and read one reply line. Redirection needs UseShellExecute set to
