@@ -88,40 +88,40 @@ namespace JalviNo.eShop.CloudVIpService.models
         /// </summary>
         public bool IsValadate()
         {
-            // Each check ORs into b and is skipped once b is true. No check has side effects, so
-            // reordering them does not change the result.
-            var b = false;
+            // Each check ORs into isSet and is skipped once isSet is true. No check has side
+            // effects, so reordering them does not change the result.
+            var isSet = false;
             // Only Count is tested, so a list holding a single "" still marks the filter as set.
-            b = b || (this.branchNoList != null && this.branchNoList.Count > 0);
-            b = b || (this.cardFaceNoList != null && this.cardFaceNoList.Count > 0);
-            b = b || (this.cardNoList != null && this.cardNoList.Count > 0);
+            isSet = isSet || (this.branchNoList != null && this.branchNoList.Count > 0);
+            isSet = isSet || (this.cardFaceNoList != null && this.cardFaceNoList.Count > 0);
+            isSet = isSet || (this.cardNoList != null && this.cardNoList.Count > 0);
             // Any card status counts, 0 included, so assigning a status at all makes the filter
             // set.
-            b = b || (this.cardStatus != null && this.cardStatus != null);
+            isSet = isSet || (this.cardStatus != null);
             // Each end of a date range counts on its own. Setting just one bound is enough, and no
             // start-before-end check happens here.
-            b = b || (!string.IsNullOrWhiteSpace(this.expiredEndDate));
-            b = b || (!string.IsNullOrWhiteSpace(this.expiredStartDate));
-            b = b || (!string.IsNullOrWhiteSpace(this.issuedId));
-            b = b || (this.levelNoList != null && this.levelNoList.Count > 0);
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.expiredEndDate));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.expiredStartDate));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.issuedId));
+            isSet = isSet || (this.levelNoList != null && this.levelNoList.Count > 0);
             // A sex of 0 counts as a condition just as 1 or 2 would.
-            b = b || (this.memberSex != null && this.memberSex != null);
-            b = b || (!string.IsNullOrWhiteSpace(this.operateId));
-            b = b || (!string.IsNullOrWhiteSpace(this.recommendId));
+            isSet = isSet || (this.memberSex != null);
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.operateId));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.recommendId));
             // Serial start and end are tested apart from serialNoLength and serialNoFlag, so any
             // one of these four alone is enough.
-            b = b || (!string.IsNullOrWhiteSpace(this.serialEndNo));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.serialEndNo));
             // serialNoFlag 0 is listed as no prefix, yet holding 0 still counts as set.
-            b = b || (this.serialNoFlag != null && this.serialNoFlag != null);
-            b = b || (this.serialNoLength != null && this.serialNoLength != null);
-            b = b || (!string.IsNullOrWhiteSpace(this.serialStartNo));
-            b = b || (!string.IsNullOrWhiteSpace(this.validEndDate));
-            b = b || (!string.IsNullOrWhiteSpace(this.validStartDate));
+            isSet = isSet || (this.serialNoFlag != null);
+            isSet = isSet || (this.serialNoLength != null);
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.serialStartNo));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.validEndDate));
+            isSet = isSet || (!string.IsNullOrWhiteSpace(this.validStartDate));
             // cardNoFlag 3 is listed as all, and it still counts, so a filter with only cardNoFlag
             // = 3 returns true.
-            b = b || (this.cardNoFlag != null && this.cardNoFlag != null);
+            isSet = isSet || (this.cardNoFlag != null);
 
-            return b;
+            return isSet;
 
         }
 
