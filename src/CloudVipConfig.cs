@@ -34,13 +34,13 @@ namespace JalviNo.eShop.CloudVIpService
             }
             XDocument xdoc = XDocument.Load(fileName);
             XElement root = xdoc.Root;
-            XElement xPassword = root.Element("Cloud_privateSecretKey");
+            XElement xSecretKey = root.Element("Cloud_privateSecretKey");
             XElement xSecretOffset = root.Element("Cloud_privateSecretOffset");
-            XElement xUserId = root.Element("Cloud_merchantId");
+            XElement xMerchantId = root.Element("Cloud_merchantId");
             // All three elements must exist, or reading Value fails.
-            configDTO.MerchantKey = SIString.DESDecrypt(xPassword.Value);
+            configDTO.MerchantKey = SIString.DESDecrypt(xSecretKey.Value);
             configDTO.SecretOffset = SIString.DESDecrypt(xSecretOffset.Value);
-            configDTO.MerchantId = SIString.DESDecrypt(xUserId.Value);
+            configDTO.MerchantId = SIString.DESDecrypt(xMerchantId.Value);
             configDTO.OnlineUrl = CloudMemberService.GetUrl("", DomainUrl.CloudUri);
             return configDTO;
         }

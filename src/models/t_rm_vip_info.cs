@@ -698,12 +698,12 @@ namespace JalviNo.eShop.CloudVIpService.models
         /// </summary>
         public override bool Equals(object obj)
         {
-            t_rm_vip_info obj1 = obj as t_rm_vip_info;
-            if (obj1 != null)
+            t_rm_vip_info other = obj as t_rm_vip_info;
+            if (other != null)
             {
                 // == on strings compares contents, not references, and is case-sensitive: "A1" and
                 // "a1" count as different members.
-                if (obj1.card_id == this.card_id)
+                if (other.card_id == this.card_id)
                     return true;
             }
             return false;
